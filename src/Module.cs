@@ -4,6 +4,14 @@
 /// </summary>
 internal class Module
 {
+	public static uint mLedInitMode;
+
+	public static uint mLedInitMask;
+
+	public static uint mOutputGpioMask;
+
+	public static uint mhpav1Merge;
+
 	[System.Security.SuppressUnmanagedCodeSecurityAttribute]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	public unsafe static extern void __CxxUnregisterExceptionObject(void* _0, int _1);
@@ -225,6 +233,35 @@ internal class Module
 		return e;
 	}
 
+	/// <summary>
+	/// Copies one 340-byte station entry from src to e.
+	/// </summary>
+	public static unsafe void oe(CCSTAParams* e, CCSTAParams* src)
+	{
+		System.Buffer.MemoryCopy(src, e, 340, 340);
+	}
+
+	/// <summary>
+	/// Copies one 87421-byte network from src to e.
+	/// </summary>
+	public static unsafe void pe(CCAVLN* e, CCAVLN* src)
+	{
+		System.Buffer.MemoryCopy(src, e, 87421, 87421);
+	}
+
+	/// <summary>
+	/// Default-constructs a network in place: each of the 256 indexed entries and the extra
+	/// entry at 87041 gets ConstructSTAParams.
+	/// </summary>
+	public static unsafe void ov(CCAVLN* e)
+	{
+		for (int i = 0; i < 256; i++)
+		{
+			ConstructSTAParams(GetSTAParamsAt(e, i));
+		}
+		ConstructSTAParams(GetAVLNExtraSTAParams(e));
+	}
+
 	public static unsafe void ConstructPLNet(CCPLNet* e)
 	{
 	}
@@ -285,5 +322,35 @@ internal class Module
 			num--;
 		}
 		while (num > 0);
+	}
+}
+
+/// <summary>One 340-byte station entry of a network, used only through pointers.</summary>
+[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 340)]
+internal struct CCSTAParams
+{
+}
+
+/// <summary>One 87421-byte network: a first byte, 256 station entries, an extra entry at 87041
+/// and the tail that ends at 87420.</summary>
+[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 87421)]
+internal struct CCAVLN
+{
+}
+
+/// <summary>The powerline block: 24 bytes, the header byte at 24, then nine networks.</summary>
+[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 24 + 1 + 9 * 87421)]
+internal struct CCPLNet
+{
+}
+
+internal struct HINSTANCE__
+{
+}
+
+namespace std
+{
+	internal struct br
+	{
 	}
 }

@@ -1,0 +1,79 @@
+global using WindowsApplication1;
+
+using System;
+using System.Windows.Forms;
+using FunctionalTabs;
+
+namespace WindowsApplication1
+{
+	/// <summary>
+	/// The host window: one page per functional tab and a status bar. The device driver is not
+	/// part of this project, so the status bar is where the tabs' device commands end.
+	/// </summary>
+	public class MainForm : System.Windows.Forms.Form
+	{
+		/// <summary>
+		/// The behavior wizard writes its chosen step count here.
+		/// </summary>
+		public static int min_len;
+
+		public System.Windows.Forms.TabControl tabControl;
+		public System.Windows.Forms.StatusBar statusBar;
+		public DiagnosticsTab mDiagnosticsTab;
+		public VELLENIATesterTab mVELLENIATesterTab;
+
+		public MainForm()
+		{
+			this.tabControl = new System.Windows.Forms.TabControl();
+			this.statusBar = new System.Windows.Forms.StatusBar();
+			this.SuspendLayout();
+			this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tabControl.Name = "tabControl";
+			this.statusBar.Name = "statusBar";
+			this.statusBar.Text = "Ready";
+
+			this.mDiagnosticsTab = new DiagnosticsTab();
+			TabPage diagnosticsPage = AddPage("Diagnostics", this.mDiagnosticsTab);
+			this.mDiagnosticsTab.OnEventNotification += (pSourceObject, pEventArgs) => ShowNotification(diagnosticsPage, pEventArgs);
+
+			this.mVELLENIATesterTab = new VELLENIATesterTab();
+			TabPage velleniaPage = AddPage("VELLENIA Tester", this.mVELLENIATesterTab);
+			this.mVELLENIATesterTab.OnEventNotification += (pSourceObject, pEventArgs) => ShowNotification(velleniaPage, pEventArgs);
+
+			this.ClientSize = new System.Drawing.Size(1000, 720);
+			this.Controls.Add(this.tabControl);
+			this.Controls.Add(this.statusBar);
+			this.Name = "MainForm";
+			this.Text = "Powerline Device Manager";
+			this.ResumeLayout(false);
+		}
+
+		private TabPage AddPage(string text, Control tab)
+		{
+			TabPage page = new TabPage(text);
+			page.AutoScroll = true;
+			page.Controls.Add(tab);
+			this.tabControl.TabPages.Add(page);
+			return page;
+		}
+
+		/// <summary>
+		/// Shows a tab's notification as "&lt;page text&gt;: &lt;id&gt; &lt;name&gt;".
+		/// </summary>
+		private void ShowNotification(TabPage page, EventArgs pEventArgs)
+		{
+			CustomEventArgs args = pEventArgs as CustomEventArgs;
+			if (args != null)
+			{
+				this.statusBar.Text = page.Text + ": " + args.SourceObjectId + " " + args.SourceObjectName;
+			}
+		}
+
+		[STAThread]
+		static void Main()
+		{
+			Application.EnableVisualStyles();
+			Application.Run(new MainForm());
+		}
+	}
+}
