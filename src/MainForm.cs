@@ -21,6 +21,7 @@ namespace WindowsApplication1
 		public System.Windows.Forms.StatusBar statusBar;
 		public DiagnosticsTab mDiagnosticsTab;
 		public VELLENIATesterTab mVELLENIATesterTab;
+		public PowerLineAnalyzerTab mPowerLineAnalyzerTab;
 
 		public MainForm()
 		{
@@ -39,6 +40,17 @@ namespace WindowsApplication1
 			this.mVELLENIATesterTab = new VELLENIATesterTab();
 			TabPage velleniaPage = AddPage("VELLENIA Tester", this.mVELLENIATesterTab);
 			this.mVELLENIATesterTab.OnEventNotification += (pSourceObject, pEventArgs) => ShowNotification(velleniaPage, pEventArgs);
+
+			this.mPowerLineAnalyzerTab = new PowerLineAnalyzerTab();
+			TabPage analyzerPage = AddPage("PowerLine Analyzer", this.mPowerLineAnalyzerTab);
+			this.mPowerLineAnalyzerTab.OnEventNotification += (pSourceObject, pEventArgs) =>
+			{
+				ShowNotification(analyzerPage, pEventArgs);
+				if (((CustomEventArgs)pEventArgs).SourceObjectId == (uint)PowerLineAnalyzerTab.tEventType.eSniffClear)
+				{
+					this.mPowerLineAnalyzerTab.SnifferData.Items.Clear();
+				}
+			};
 
 			this.ClientSize = new System.Drawing.Size(1000, 720);
 			this.Controls.Add(this.tabControl);
