@@ -19,6 +19,8 @@ namespace WindowsApplication1
 
 		public System.Windows.Forms.TabControl tabControl;
 		public System.Windows.Forms.StatusBar statusBar;
+		public DeviceConfiguration mDeviceConfiguration;
+		public TelnolixControlPrimatives.MultiChannelsMasterSlaveCustomerConfig mMasterSlaveConfig;
 		public DiagnosticsTab mDiagnosticsTab;
 		public VELLENIATesterTab mVELLENIATesterTab;
 		public PowerLineAnalyzerTab mPowerLineAnalyzerTab;
@@ -32,6 +34,11 @@ namespace WindowsApplication1
 			this.tabControl.Name = "tabControl";
 			this.statusBar.Name = "statusBar";
 			this.statusBar.Text = "Ready";
+
+			this.mDeviceConfiguration = new DeviceConfiguration();
+			TabPage deviceConfigurationPage = AddPage("Device Configuration", this.mDeviceConfiguration);
+			this.mDeviceConfiguration.OnEventNotification += (pSourceObject, pEventArgs) => ShowNotification(deviceConfigurationPage, pEventArgs);
+			this.mDeviceConfiguration.OnMNNMitigationValueChanged += (pSourceObject, pEventArgs) => ShowNotification(deviceConfigurationPage, pEventArgs);
 
 			this.mDiagnosticsTab = new DiagnosticsTab();
 			TabPage diagnosticsPage = AddPage("Diagnostics", this.mDiagnosticsTab);
@@ -52,6 +59,10 @@ namespace WindowsApplication1
 				}
 			};
 
+			this.mMasterSlaveConfig = new TelnolixControlPrimatives.MultiChannelsMasterSlaveCustomerConfig();
+			AddPage("Master/Slave Configuration", this.mMasterSlaveConfig);
+			this.mDeviceConfiguration.pMultiChanMasterSlaveConfig = this.mMasterSlaveConfig;
+
 			this.ClientSize = new System.Drawing.Size(1000, 720);
 			this.Controls.Add(this.tabControl);
 			this.Controls.Add(this.statusBar);
@@ -70,14 +81,21 @@ namespace WindowsApplication1
 		}
 
 		/// <summary>
-		/// Shows a tab's notification as "&lt;page text&gt;: &lt;id&gt; &lt;name&gt;".
+		/// Shows a tab's notification as "&lt;page text&gt;: &lt;id&gt; &lt;name&gt;", and a mitigation
+		/// change as "&lt;page text&gt;: &lt;threshold&gt; &lt;operation&gt; &lt;power level&gt;".
 		/// </summary>
 		private void ShowNotification(TabPage page, EventArgs pEventArgs)
 		{
 			CustomEventArgs args = pEventArgs as CustomEventArgs;
+			NNWMitigateOperationData mitigation = pEventArgs as NNWMitigateOperationData;
 			if (args != null)
 			{
 				this.statusBar.Text = page.Text + ": " + args.SourceObjectId + " " + args.SourceObjectName;
+			}
+			else if (mitigation != null)
+			{
+				TelnolixControlPrimatives.MNNMitigationControl.PibData values = mitigation.Value;
+				this.statusBar.Text = page.Text + ": " + values.CorrelThreshold + " " + values.NNWMitigateOperation + " " + values.OutputPowerLevel;
 			}
 		}
 

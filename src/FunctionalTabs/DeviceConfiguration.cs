@@ -292,6 +292,17 @@ public partial class DeviceConfiguration : System.Windows.Forms.UserControl
 			}
 		}
 
+		/// <summary>
+		/// Shows a new SNID on the Master/Slave page while this device is the MDU master.
+		/// </summary>
+		private void txtSNID_TextChanged(object pSourceObject, System.EventArgs pEventArgs)
+		{
+			if( (true == this.MDUmaster.Checked) && (true == this.EnableMDU.Checked) )
+			{
+				this.pMultiChanMasterSlaveConfig.DisplayCurrentConfigMode(HybridTelnolixConfig.CoreClass.eeConfigMode.MDU_MASTER, ConvertSnidText2Number());
+			}
+		}
+
 		public void DisplaySnid( UInt16 aSnid )
 		{
 			// MaxLength limits only typing, not assignment, so a value such as 150 still shows in
@@ -469,6 +480,7 @@ public partial class DeviceConfiguration : System.Windows.Forms.UserControl
 			this.mnnMitigationControl.Name = "mnnMitigationControl";
 			this.mnnMitigationControl.Size = new System.Drawing.Size(294, 110);
 			this.mnnMitigationControl.TabIndex = 84;
+			this.mnnMitigationControl.OnValueChanged += new System.EventHandler(this.mnnMitigationControl_OnValueChanged);
 			// 
 			// grpCommunicationMdm
 			// 
@@ -858,6 +870,7 @@ public partial class DeviceConfiguration : System.Windows.Forms.UserControl
 			this.txtUserHFID.TabIndex = 14;
 			this.txtUserHFID.Text = "";
 			this.txtUserHFID.LostFocus += new System.EventHandler(this.txtUserHFID_LostFocus);
+			this.txtUserHFID.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtUserHFID_KeyPress);
 			// 
 			// lblUserHFID
 			// 
