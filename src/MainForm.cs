@@ -37,7 +37,14 @@ namespace WindowsApplication1
 
 			this.mDeviceConfiguration = new DeviceConfiguration();
 			TabPage deviceConfigurationPage = AddPage("Device Configuration", this.mDeviceConfiguration);
-			this.mDeviceConfiguration.OnEventNotification += (pSourceObject, pEventArgs) => ShowNotification(deviceConfigurationPage, pEventArgs);
+			this.mDeviceConfiguration.OnEventNotification += (pSourceObject, pEventArgs) =>
+			{
+				ShowNotification(deviceConfigurationPage, pEventArgs);
+				if (((CustomEventArgs)pEventArgs).SourceObjectId == 50)
+				{
+					OpenPibMigrator();
+				}
+			};
 			this.mDeviceConfiguration.OnMNNMitigationValueChanged += (pSourceObject, pEventArgs) => ShowNotification(deviceConfigurationPage, pEventArgs);
 
 			this.mDiagnosticsTab = new DiagnosticsTab();
@@ -96,6 +103,31 @@ namespace WindowsApplication1
 			{
 				TelnolixControlPrimatives.MNNMitigationControl.PibData values = mitigation.Value;
 				this.statusBar.Text = page.Text + ": " + values.CorrelThreshold + " " + values.NNWMitigateOperation + " " + values.OutputPowerLevel;
+			}
+		}
+
+		/// <summary>
+		/// Asks for a PIB file and migrates it to a copy named with "_migrated" before the
+		/// extension, then shows the migrator's status.
+		/// </summary>
+		private void OpenPibMigrator()
+		{
+			OpenFileDialog openDialog = new OpenFileDialog();
+			openDialog.Filter = "PIB files (*.pib)|*.pib|All files (*.*)|*.*";
+			if (openDialog.ShowDialog(this) != DialogResult.OK)
+			{
+				return;
+			}
+			string source = openDialog.FileName;
+			using (PibMigratorDialog migrator = new PibMigratorDialog())
+			{
+				migrator.Parent = this;
+				migrator.PibSourcePath = source;
+				migrator.PibDestinationPath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(source),
+					System.IO.Path.GetFileNameWithoutExtension(source) + "_migrated" + System.IO.Path.GetExtension(source));
+				migrator.cmbFWVer.Items.AddRange(new object[] { "3.0", "3.1", "3.2", "3.3" });
+				migrator.ShowDialog(this);
+				this.statusBar.Text = "PIB upgrade status: " + migrator.PibUpgradeStatus;
 			}
 		}
 
