@@ -22,6 +22,7 @@ namespace WindowsApplication1
 		public DeviceConfiguration mDeviceConfiguration;
 		public TelnolixControlPrimatives.MultiChannelsMasterSlaveCustomerConfig mMasterSlaveConfig;
 		public DiagnosticsTab mDiagnosticsTab;
+		public NvmImageManagerTab mNvmImageManagerTab;
 		public VELLENIATesterTab mVELLENIATesterTab;
 		public PowerLineAnalyzerTab mPowerLineAnalyzerTab;
 
@@ -51,10 +52,6 @@ namespace WindowsApplication1
 			TabPage diagnosticsPage = AddPage("Diagnostics", this.mDiagnosticsTab);
 			this.mDiagnosticsTab.OnEventNotification += (pSourceObject, pEventArgs) => ShowNotification(diagnosticsPage, pEventArgs);
 
-			this.mVELLENIATesterTab = new VELLENIATesterTab();
-			TabPage velleniaPage = AddPage("VELLENIA Tester", this.mVELLENIATesterTab);
-			this.mVELLENIATesterTab.OnEventNotification += (pSourceObject, pEventArgs) => ShowNotification(velleniaPage, pEventArgs);
-
 			this.mPowerLineAnalyzerTab = new PowerLineAnalyzerTab();
 			TabPage analyzerPage = AddPage("PowerLine Analyzer", this.mPowerLineAnalyzerTab);
 			this.mPowerLineAnalyzerTab.OnEventNotification += (pSourceObject, pEventArgs) =>
@@ -65,6 +62,13 @@ namespace WindowsApplication1
 					this.mPowerLineAnalyzerTab.SnifferData.Items.Clear();
 				}
 			};
+
+			this.mNvmImageManagerTab = new NvmImageManagerTab();
+			AddPage("NVM Image Manager", this.mNvmImageManagerTab);
+
+			this.mVELLENIATesterTab = new VELLENIATesterTab();
+			TabPage velleniaPage = AddPage("VELLENIA Tester", this.mVELLENIATesterTab);
+			this.mVELLENIATesterTab.OnEventNotification += (pSourceObject, pEventArgs) => ShowNotification(velleniaPage, pEventArgs);
 
 			this.mMasterSlaveConfig = new TelnolixControlPrimatives.MultiChannelsMasterSlaveCustomerConfig();
 			AddPage("Master/Slave Configuration", this.mMasterSlaveConfig);
