@@ -21,6 +21,7 @@ namespace WindowsApplication1
 		public System.Windows.Forms.StatusBar statusBar;
 		public DeviceConfiguration mDeviceConfiguration;
 		public TelnolixControlPrimatives.MultiChannelsMasterSlaveCustomerConfig mMasterSlaveConfig;
+		public QosConfigurationControl mQosConfigurationControl;
 		public DiagnosticsTab mDiagnosticsTab;
 		public NvmImageManagerTab mNvmImageManagerTab;
 		public VELLENIATesterTab mVELLENIATesterTab;
@@ -47,6 +48,10 @@ namespace WindowsApplication1
 				}
 			};
 			this.mDeviceConfiguration.OnMNNMitigationValueChanged += (pSourceObject, pEventArgs) => ShowNotification(deviceConfigurationPage, pEventArgs);
+
+			this.mQosConfigurationControl = new QosConfigurationControl();
+			TabPage qosPage = AddPage("QoS", this.mQosConfigurationControl);
+			this.mQosConfigurationControl.OnEventNotification += (pSourceObject, pEventArgs) => ShowNotification(qosPage, pEventArgs);
 
 			this.mDiagnosticsTab = new DiagnosticsTab();
 			TabPage diagnosticsPage = AddPage("Diagnostics", this.mDiagnosticsTab);

@@ -15,6 +15,26 @@ namespace WindowsApplication1.Tests
 			Raise(control, "OnClick", EventArgs.Empty);
 		}
 
+		/// <summary>Clicks a cell of a list that is on screen.</summary>
+		public static void ClickCell(ListView list, int row, int column)
+		{
+			System.Drawing.Rectangle bounds = list.Items[row].Bounds;
+			int x = bounds.X + 3;
+			for (int i = 0; i < column; i++)
+				x += list.Columns[i].Width;
+			MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, x, bounds.Y + 2, 0);
+			Raise(list, "OnMouseDown", e);
+			Raise(list, "OnMouseUp", e);
+		}
+
+		/// <summary>Shows the form with the page that holds the tab selected.</summary>
+		public static void ShowPage(MainForm form, Control tab)
+		{
+			form.Show();
+			form.tabControl.SelectedTab = (TabPage)tab.Parent;
+			Application.DoEvents();
+		}
+
 		public static void Raise(object control, string method, object args)
 		{
 			MethodInfo m = null;
