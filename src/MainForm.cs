@@ -22,6 +22,7 @@ namespace WindowsApplication1
 		public DeviceConfiguration mDeviceConfiguration;
 		public TelnolixControlPrimatives.MultiChannelsMasterSlaveCustomerConfig mMasterSlaveConfig;
 		public QosConfigurationControl mQosConfigurationControl;
+		public StreamsTab mStreamsTab;
 		public DiagnosticsTab mDiagnosticsTab;
 		public NvmImageManagerTab mNvmImageManagerTab;
 		public VELLENIATesterTab mVELLENIATesterTab;
@@ -52,6 +53,10 @@ namespace WindowsApplication1
 			this.mQosConfigurationControl = new QosConfigurationControl();
 			TabPage qosPage = AddPage("QoS", this.mQosConfigurationControl);
 			this.mQosConfigurationControl.OnEventNotification += (pSourceObject, pEventArgs) => ShowNotification(qosPage, pEventArgs);
+
+			this.mStreamsTab = new StreamsTab();
+			TabPage streamsPage = AddPage("Streams", this.mStreamsTab);
+			this.mStreamsTab.OnEventNotification += (pSourceObject, pEventArgs) => ShowNotification(streamsPage, pEventArgs);
 
 			this.mDiagnosticsTab = new DiagnosticsTab();
 			TabPage diagnosticsPage = AddPage("Diagnostics", this.mDiagnosticsTab);

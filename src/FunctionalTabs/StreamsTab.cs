@@ -41,6 +41,7 @@ namespace FunctionalTabs
 		{
 			// This call is required by the Windows.Forms Designer.
 			InitializeComponent();
+			InitializeComponentEx();
 		}
 
 		#endregion
