@@ -23,6 +23,7 @@ namespace WindowsApplication1
 		public TelnolixControlPrimatives.MultiChannelsMasterSlaveCustomerConfig mMasterSlaveConfig;
 		public QosConfigurationControl mQosConfigurationControl;
 		public StreamsTab mStreamsTab;
+		public LEDManagerTab mLEDManagerTab;
 		public DiagnosticsTab mDiagnosticsTab;
 		public NvmImageManagerTab mNvmImageManagerTab;
 		public VELLENIATesterTab mVELLENIATesterTab;
@@ -57,6 +58,18 @@ namespace WindowsApplication1
 			this.mStreamsTab = new StreamsTab();
 			TabPage streamsPage = AddPage("Streams", this.mStreamsTab);
 			this.mStreamsTab.OnEventNotification += (pSourceObject, pEventArgs) => ShowNotification(streamsPage, pEventArgs);
+
+			this.mLEDManagerTab = new LEDManagerTab();
+			TabPage ledPage = AddPage("LED Manager", this.mLEDManagerTab);
+			this.mLEDManagerTab.OnEventNotification += (pSourceObject, pEventArgs) =>
+			{
+				ShowNotification(ledPage, pEventArgs);
+				if (((CustomEventArgs)pEventArgs).SourceObjectId == (uint)LEDManagerTab.tEventType.eLoadBehavior)
+				{
+					OpenBehaviorWizard();
+				}
+			};
+			this.mLEDManagerTab.mBehaviorWizardObj.OnEventNotification += (pSourceObject, pEventArgs) => ShowNotification(ledPage, pEventArgs);
 
 			this.mDiagnosticsTab = new DiagnosticsTab();
 			TabPage diagnosticsPage = AddPage("Diagnostics", this.mDiagnosticsTab);
@@ -142,6 +155,32 @@ namespace WindowsApplication1
 				migrator.cmbFWVer.Items.AddRange(new object[] { "3.0", "3.1", "3.2", "3.3" });
 				migrator.ShowDialog(this);
 				this.statusBar.Text = "PIB upgrade status: " + migrator.PibUpgradeStatus;
+			}
+		}
+
+		/// <summary>
+		/// Shows the behavior wizard with the activated behavior row: its type, its GPIO masks
+		/// and its step durations, the step count taken from the durations.
+		/// </summary>
+		private void OpenBehaviorWizard()
+		{
+			LEDManagerTab tab = this.mLEDManagerTab;
+			if (tab.listLEDBehavior.SelectedItems.Count == 0)
+			{
+				return;
+			}
+			ListViewItem row = tab.listLEDBehavior.SelectedItems[0];
+			BehaviorWizard.MBehaviorBlock behavior = new BehaviorWizard.MBehaviorBlock();
+			behavior.mIsDyn = row.SubItems[tab.BehavoirType.Index].Text == "Pulse";
+			behavior.mDurationInMs = new UInt16[(int)LEDManagerTab.EnumerationValues.eMaxSteps];
+			behavior.mGPIOMaskBits = new UInt16[(int)LEDManagerTab.EnumerationValues.eMaxSteps];
+			behavior.mNoOfSteps = (byte)tab.SetBehaviorStepDur(row.SubItems[tab.BehavoirDuration.Index].Text, behavior.mDurationInMs);
+			tab.SetBehaviorStepDur(row.SubItems[tab.BehavoirMask.Index].Text, behavior.mGPIOMaskBits);
+			tab.mBehaviorWizardObj.mBehBlk = behavior;
+			tab.mBehaviorWizardObj.BehaviorWizard_Load(this, EventArgs.Empty);
+			if (!tab.mBehaviorWizardObj.Visible)
+			{
+				tab.mBehaviorWizardObj.Show(this);
 			}
 		}
 

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace FunctionalTabs
 {
-	public class BehaviorWizard : System.Windows.Forms.Form
+	public partial class BehaviorWizard : System.Windows.Forms.Form
 	{
 	        // Delegate used to notify listeners of events raised by this dialog
 

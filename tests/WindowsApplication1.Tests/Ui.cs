@@ -35,6 +35,35 @@ namespace WindowsApplication1.Tests
 			Application.DoEvents();
 		}
 
+		/// <summary>Runs the action, closing each message box it opens.</summary>
+		public static int DismissMessageBoxes(System.Action action)
+		{
+			int closed = 0;
+			Timer timer = new Timer();
+			timer.Interval = 50;
+			timer.Tick += delegate
+			{
+				foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+				{
+					if (open.GetType().Name == "MessageBoxForm")
+					{
+						open.Close();
+						closed++;
+					}
+				}
+			};
+			timer.Start();
+			try
+			{
+				action();
+			}
+			finally
+			{
+				timer.Dispose();
+			}
+			return closed;
+		}
+
 		public static void Raise(object control, string method, object args)
 		{
 			MethodInfo m = null;
