@@ -20,6 +20,11 @@ namespace WindowsApplication1.Tests
 					Ui.Click(buttons[i]);
 					Assert.Equal("Device Configuration: " + codes[i] + " " + buttons[i].Name + "_Click", form.statusBar.Text);
 				}
+
+				// Open PIB asks for the file to migrate; cancelling that leaves its notification.
+				form.Show();
+				Assert.Equal(1, Ui.DismissDialogs(() => Ui.Click(tab.btnOpenPIBFile)));
+				Assert.Equal("Device Configuration: 50 btnOpenPIBFile_Click", form.statusBar.Text);
 			}
 		}
 

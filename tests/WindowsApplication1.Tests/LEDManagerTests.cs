@@ -71,7 +71,7 @@ namespace WindowsApplication1.Tests
 				Assert.Equal("A", tab.listLEDEventBehavMap.Items[0].Text);
 				Assert.Equal("C", tab.listLEDEventBehavMap.Items[1].Text);
 				Assert.Equal("B", tab.listLEDEventBehavMap.Items[2].Text);
-				Assert.Equal(1, Ui.DismissMessageBoxes(() => Ui.Click(tab.butLEDPriorityDown)));
+				Assert.Equal(1, Ui.DismissDialogs(() => Ui.Click(tab.butLEDPriorityDown)));
 				Assert.Equal("B", tab.listLEDEventBehavMap.Items[2].Text);
 			}
 		}
@@ -109,7 +109,7 @@ namespace WindowsApplication1.Tests
 
 			TextBox initial = Ui.Field<TextBox>(tab, "InitialThroughput");
 			initial.Text = "300";
-			Assert.Equal(1, Ui.DismissMessageBoxes(() => Ui.Raise(initial, "OnLostFocus", System.EventArgs.Empty)));
+			Assert.Equal(1, Ui.DismissDialogs(() => Ui.Raise(initial, "OnLostFocus", System.EventArgs.Empty)));
 			Assert.Equal("150", initial.Text);
 		}
 

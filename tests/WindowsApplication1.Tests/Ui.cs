@@ -35,8 +35,8 @@ namespace WindowsApplication1.Tests
 			Application.DoEvents();
 		}
 
-		/// <summary>Runs the action, closing each message box it opens.</summary>
-		public static int DismissMessageBoxes(System.Action action)
+		/// <summary>Runs the action, closing each modal dialog it opens (as Cancel would).</summary>
+		public static int DismissDialogs(System.Action action)
 		{
 			int closed = 0;
 			Timer timer = new Timer();
@@ -45,7 +45,7 @@ namespace WindowsApplication1.Tests
 			{
 				foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
 				{
-					if (open.GetType().Name == "MessageBoxForm")
+					if (open.Modal)
 					{
 						open.Close();
 						closed++;
