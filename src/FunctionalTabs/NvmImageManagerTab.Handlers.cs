@@ -54,20 +54,12 @@ namespace FunctionalTabs
 			{
 				return "Enter the input, Oas and output image paths.";
 			}
-			byte[] input, oas;
 			try
 			{
-				input = File.ReadAllBytes(txtInputNvmImage.Text);
-				oas = File.ReadAllBytes(txtOasImage.Text);
-			}
-			catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is NotSupportedException)
-			{
-				return ex.Message;
-			}
-			byte[] first = rbtnOasBeforeFirmware.Checked ? oas : input;
-			byte[] second = rbtnOasBeforeFirmware.Checked ? input : oas;
-			try
-			{
+				byte[] input = File.ReadAllBytes(txtInputNvmImage.Text);
+				byte[] oas = File.ReadAllBytes(txtOasImage.Text);
+				byte[] first = rbtnOasBeforeFirmware.Checked ? oas : input;
+				byte[] second = rbtnOasBeforeFirmware.Checked ? input : oas;
 				using (FileStream output = new FileStream(txtOutputNvmImage.Text, FileMode.Create))
 				{
 					output.Write(first, 0, first.Length);
