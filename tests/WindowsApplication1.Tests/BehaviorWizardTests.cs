@@ -17,19 +17,10 @@ namespace WindowsApplication1.Tests
 			return form.mLEDManagerTab.mBehaviorWizardObj;
 		}
 
-		private static MainForm ShowBehaviors()
-		{
-			MainForm form = new MainForm();
-			Ui.ShowPage(form, form.mLEDManagerTab);
-			form.mLEDManagerTab.GPIOConfigurationTabControl.SelectedIndex = 1;
-			Application.DoEvents();
-			return form;
-		}
-
 		[Fact]
 		public void SolidBehaviorTicksItsGpios()
 		{
-			using (MainForm form = ShowBehaviors())
+			using (MainForm form = Ui.ShowLedPage(1))
 			{
 				BehaviorWizard wizard = Activate(form, "1", "Solid", "6", "500");
 				Assert.True(wizard.Visible);
@@ -45,7 +36,7 @@ namespace WindowsApplication1.Tests
 		[Fact]
 		public void PulseBehaviorShowsItsStepsAndStepCountShowsMore()
 		{
-			using (MainForm form = ShowBehaviors())
+			using (MainForm form = Ui.ShowLedPage(1))
 			{
 				Activate(form, "1", "Solid", "6", "500");
 				BehaviorWizard wizard = Activate(form, "2", "Pulse", "2/4/8", "100/200/300");
@@ -70,7 +61,7 @@ namespace WindowsApplication1.Tests
 		[Fact]
 		public void CancelResetsDeleteFlagsAndSetDefaultsNotifies()
 		{
-			using (MainForm form = ShowBehaviors())
+			using (MainForm form = Ui.ShowLedPage(1))
 			{
 				BehaviorWizard wizard = Activate(form, "2", "Pulse", "2/4/8", "100/200/300");
 				Ui.Click(wizard.SetDefaultsButton);

@@ -6,15 +6,6 @@ namespace WindowsApplication1.Tests
 {
 	public class LEDManagerTests
 	{
-		private static MainForm ShowLedPage(int innerPage)
-		{
-			MainForm form = new MainForm();
-			Ui.ShowPage(form, form.mLEDManagerTab);
-			form.mLEDManagerTab.GPIOConfigurationTabControl.SelectedIndex = innerPage;
-			Application.DoEvents();
-			return form;
-		}
-
 		private static void AddEvents(ListView list, params string[] names)
 		{
 			foreach (string name in names)
@@ -58,7 +49,7 @@ namespace WindowsApplication1.Tests
 		[Fact]
 		public void UpAndDownMoveSelectedEventOnePlace()
 		{
-			using (MainForm form = ShowLedPage(1))
+			using (MainForm form = Ui.ShowLedPage(1))
 			{
 				LEDManagerTab tab = form.mLEDManagerTab;
 				AddEvents(tab.listLEDEventBehavMap, "A", "B", "C");
@@ -79,7 +70,7 @@ namespace WindowsApplication1.Tests
 		[Fact]
 		public void CheckingAnEventWritesItsDisabledColumnAndActivationReachesStatusBar()
 		{
-			using (MainForm form = ShowLedPage(1))
+			using (MainForm form = Ui.ShowLedPage(1))
 			{
 				LEDManagerTab tab = form.mLEDManagerTab;
 				AddEvents(tab.listLEDEventBehavMap, "A", "B");

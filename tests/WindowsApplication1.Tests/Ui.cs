@@ -64,6 +64,16 @@ namespace WindowsApplication1.Tests
 			return closed;
 		}
 
+		/// <summary>Shows the LED Manager page with one of its inner pages selected.</summary>
+		public static MainForm ShowLedPage(int innerPage)
+		{
+			MainForm form = new MainForm();
+			ShowPage(form, form.mLEDManagerTab);
+			form.mLEDManagerTab.GPIOConfigurationTabControl.SelectedIndex = innerPage;
+			Application.DoEvents();
+			return form;
+		}
+
 		public static void Raise(object control, string method, object args)
 		{
 			MethodInfo m = null;
