@@ -293,13 +293,15 @@ public partial class DeviceConfiguration : System.Windows.Forms.UserControl
 		}
 
 		/// <summary>
-		/// Shows a new SNID on the Master/Slave page while this device is the MDU master.
+		/// Shows a new SNID on the Master/Slave page while this device is the MDU master. While the
+		/// box holds no number, such as when it is emptied to type another, the page stays as it is.
 		/// </summary>
 		private void txtSNID_TextChanged(object pSourceObject, System.EventArgs pEventArgs)
 		{
-			if( (true == this.MDUmaster.Checked) && (true == this.EnableMDU.Checked) )
+			Int16 lSnid;
+			if( (true == this.MDUmaster.Checked) && (true == this.EnableMDU.Checked) && Int16.TryParse( this.txtSNID.Text, out lSnid ) )
 			{
-				this.pMultiChanMasterSlaveConfig.DisplayCurrentConfigMode(HybridTelnolixConfig.CoreClass.eeConfigMode.MDU_MASTER, ConvertSnidText2Number());
+				this.pMultiChanMasterSlaveConfig.DisplayCurrentConfigMode(HybridTelnolixConfig.CoreClass.eeConfigMode.MDU_MASTER, lSnid);
 			}
 		}
 

@@ -42,12 +42,17 @@ namespace WindowsApplication1.Tests
 				Assert.Equal("Current mode: MDU master, SNID 5", mode.Text);
 				tab.txtSNID.Text = "7";
 				Assert.Equal("Current mode: MDU master, SNID 7", mode.Text);
+				tab.txtSNID.Text = "";
+				tab.txtSNID.Text = "-";
+				Assert.Equal("Current mode: MDU master, SNID 7", mode.Text);
+				tab.txtSNID.Text = "9";
+				Assert.Equal("Current mode: MDU master, SNID 9", mode.Text);
 
 				tab.MDUslave.Checked = true;
 				Assert.False(tab.txtSNID.Visible);
-				Assert.Equal("Current mode: MDU slave, SNID 7", mode.Text);
+				Assert.Equal("Current mode: MDU slave, SNID 9", mode.Text);
 				tab.txtSNID.Text = "8";
-				Assert.Equal("Current mode: MDU slave, SNID 7", mode.Text);
+				Assert.Equal("Current mode: MDU slave, SNID 9", mode.Text);
 
 				tab.EnableMDU.Checked = false;
 				Assert.Equal("Current mode: standalone", mode.Text);
