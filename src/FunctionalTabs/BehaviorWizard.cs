@@ -95,7 +95,7 @@ namespace FunctionalTabs
 		private void OkButton_Click(object sender, System.EventArgs e)
 		{
 		base.Visible = false;
-              DialogResult  = DialogResult.Cancel ;
+              DialogResult  = DialogResult.OK ;
 
 		}
 

@@ -308,16 +308,17 @@ public partial class DeviceConfiguration : System.Windows.Forms.UserControl
 		public void DisplaySnid( UInt16 aSnid )
 		{
 			// MaxLength limits only typing, not assignment, so a value such as 150 still shows in
-			// full. Values above 32767 then cannot be read back through ConvertSnidText2Number.
+			// full. Values above 32767 then read back as 0 through ConvertSnidText2Number.
 			this.txtSNID.Text = aSnid.ToString();
             	}
 		public Int16 ConvertSnidText2Number()
 		{
-			// Convert.ToInt16 throws FormatException on empty or non-numeric text and
-			// OverflowException outside -32768..32767. The designer's MaxLength of 2 limits typed
-			// input to "-9" through "99", so any MDU handler that calls this can throw while the
-			// box is empty.
-			return Convert.ToInt16( this.txtSNID.Text );
+			// Empty or non-numeric text, and values outside -32768..32767, give 0, so the MDU
+			// handlers that call this do not throw while the box is empty. The designer's
+			// MaxLength of 2 limits typed input to "-9" through "99".
+			Int16 lSnid;
+			Int16.TryParse( this.txtSNID.Text, out lSnid );
+			return lSnid;
 		}
 		
 

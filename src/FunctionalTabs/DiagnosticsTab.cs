@@ -113,22 +113,23 @@ namespace FunctionalTabs
 		{
 			try
 			{
-				System.Windows.Forms.FolderBrowserDialog x_Dialog = new System.Windows.Forms.FolderBrowserDialog(); 
-
-				// Prompt the user with our Dialog. Watch for cancel.
-				// Use DialogResult to prevent a hang in the event Application.Shutdown is in process.
-				// On exiting the Dialog, CommonDialog.Reset()  is called which, under certain 
-				// conditions, kicks off the ShutDown Process.  MSDN OK on this. MSDN VS "Cannot unload 
-				// appdomain because Shutdown is in progress." MessageBox is blocked, Form.ModalFormExists 
-				// is true, and Application.DoEvents() is only called by Application.Run and so never 
-				// processes the Innercontext. The Last OnApp Closed Event never fires and so the app hangs. 
-				// Note: MessageBox.Show does not hang.  Regular Forms return from ShowDialog on (X) Click.
-				DialogResult dlgResult = x_Dialog.ShowDialog();
-
-				if(dlgResult == DialogResult.OK)
+				using( System.Windows.Forms.FolderBrowserDialog x_Dialog = new System.Windows.Forms.FolderBrowserDialog() )
 				{
-					// Display (and therefore save.....if Save button is pressed) complete directory path.
-					this.txtDiagnosticsDirectory.Text = x_Dialog.SelectedPath;
+					// Prompt the user with our Dialog. Watch for cancel.
+					// Use DialogResult to prevent a hang in the event Application.Shutdown is in process.
+					// On exiting the Dialog, CommonDialog.Reset()  is called which, under certain 
+					// conditions, kicks off the ShutDown Process.  MSDN OK on this. MSDN VS "Cannot unload 
+					// appdomain because Shutdown is in progress." MessageBox is blocked, Form.ModalFormExists 
+					// is true, and Application.DoEvents() is only called by Application.Run and so never 
+					// processes the Innercontext. The Last OnApp Closed Event never fires and so the app hangs. 
+					// Note: MessageBox.Show does not hang.  Regular Forms return from ShowDialog on (X) Click.
+					DialogResult dlgResult = x_Dialog.ShowDialog();
+
+					if(dlgResult == DialogResult.OK)
+					{
+						// Display (and therefore save.....if Save button is pressed) complete directory path.
+						this.txtDiagnosticsDirectory.Text = x_Dialog.SelectedPath;
+					}
 				}
 			}
 			catch( System.ArgumentException e )

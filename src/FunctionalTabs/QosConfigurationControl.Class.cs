@@ -247,14 +247,17 @@ namespace FunctionalTabs
 		}
 		
 		/// <summary>
-		/// Enter replaces the text with 2000 whatever was typed, while CA2, CA3 and MME use 300. No
-		/// notification is raised here; the host only hears of the value when the box loses focus.
+		/// Enter keeps a typed value within the stated range (10 to 65000, MME 300 to 2000) and
+		/// otherwise puts in 2000, while CA2, CA3 and MME use 300. No notification is raised here;
+		/// the host only hears of the value when the box loses focus.
 		/// </summary>
 		private void TTLCA0_KeyPress(object pSender, System.Windows.Forms.KeyPressEventArgs pEventArgs)
 		{
 			if(pEventArgs.KeyChar == '\r')
 			{
-				uint szNewTTLValue = 2000;
+				uint szNewTTLValue;
+				if(!UInt32.TryParse(TTLCA0.Text, out szNewTTLValue) || szNewTTLValue < 10 || szNewTTLValue > 65000)
+					szNewTTLValue = 2000;
 				TTLCA0.Text = szNewTTLValue.ToString();
 			}
 		}
@@ -263,7 +266,9 @@ namespace FunctionalTabs
 		{
 			if(pEventArgs.KeyChar == '\r')
 			{
-				uint szNewTTLValue = 2000;
+				uint szNewTTLValue;
+				if(!UInt32.TryParse(TTLCA1.Text, out szNewTTLValue) || szNewTTLValue < 10 || szNewTTLValue > 65000)
+					szNewTTLValue = 2000;
 				TTLCA1.Text = szNewTTLValue.ToString();
 			}
 		}
@@ -272,7 +277,9 @@ namespace FunctionalTabs
 		{
 			if(pEventArgs.KeyChar == '\r')
 			{
-				uint szNewTTLValue = 300;
+				uint szNewTTLValue;
+				if(!UInt32.TryParse(TTLCA2.Text, out szNewTTLValue) || szNewTTLValue < 10 || szNewTTLValue > 65000)
+					szNewTTLValue = 300;
 				TTLCA2.Text = szNewTTLValue.ToString();
 			}
 		}
@@ -281,7 +288,9 @@ namespace FunctionalTabs
 		{
 			if(pEventArgs.KeyChar == '\r')
 			{
-				uint szNewTTLValue = 300;
+				uint szNewTTLValue;
+				if(!UInt32.TryParse(TTLCA3.Text, out szNewTTLValue) || szNewTTLValue < 10 || szNewTTLValue > 65000)
+					szNewTTLValue = 300;
 				TTLCA3.Text = szNewTTLValue.ToString();
 			}
 		}
@@ -290,7 +299,9 @@ namespace FunctionalTabs
 		{
 			if(pEventArgs.KeyChar == '\r')
 			{
-				uint szNewTTLValue = 300;
+				uint szNewTTLValue;
+				if(!UInt32.TryParse(MMETTL.Text, out szNewTTLValue) || szNewTTLValue < 300 || szNewTTLValue > 2000)
+					szNewTTLValue = 300;
 				MMETTL.Text = szNewTTLValue.ToString();
 			}
 		}
@@ -1091,7 +1102,7 @@ namespace FunctionalTabs
 			this.DefaultIGMPStreamPriority.Name = "DefaultIGMPStreamPriority";
 			this.DefaultIGMPStreamPriority.Size = new System.Drawing.Size(72, 21);
 			this.DefaultIGMPStreamPriority.TabIndex = 33;
-			this.DefaultIGMPStreamPriority.Text = "CAP2";
+			this.DefaultIGMPStreamPriority.Text = "CAP 2";
 			// 
 			// label21
 			// 

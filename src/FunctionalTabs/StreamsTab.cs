@@ -98,11 +98,10 @@ namespace FunctionalTabs
 
 		public int MultiClassifierRuleIndex
 		{
-			// The getter adds 24 to the stored value but the setter stores it raw, so reading back
-			// what was set gives 24 more. For example, setting 0 reads back 24, and setting the
-			// read value again adds another 24.
+			// The stored value counts from 24: the getter adds 24 and the setter takes it off, so
+			// reading back gives what was set.
 			get {return m_nMultiClassifierRuleIndex+24;}
-			set {m_nMultiClassifierRuleIndex = value;}
+			set {m_nMultiClassifierRuleIndex = value-24;}
 		}
 
 		public int MMECount
@@ -340,8 +339,7 @@ namespace FunctionalTabs
 
 		public void IncrementMultiClassifierRuleIndex()
 		{
-			// This raises the stored value; MultiClassifierRuleIndex still reports it with 24
-			// added.
+			// This raises the stored value; MultiClassifierRuleIndex reports it with 24 added.
 			++m_nMultiClassifierRuleIndex;
 		}
 

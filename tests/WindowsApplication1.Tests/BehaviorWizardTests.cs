@@ -59,7 +59,7 @@ namespace WindowsApplication1.Tests
 		}
 
 		[Fact]
-		public void CancelResetsDeleteFlagsAndSetDefaultsNotifies()
+		public void OkAcceptsCancelResetsDeleteFlagsAndSetDefaultsNotifies()
 		{
 			using (MainForm form = Ui.ShowLedPage(1))
 			{
@@ -80,6 +80,11 @@ namespace WindowsApplication1.Tests
 				Assert.True(wizard.mBehaviorDeleted);
 				Assert.False(wizard.Visible);
 				Assert.False(wizard.CheckBoxGpio0[0].Checked);
+
+				wizard = Activate(form, "1", "Solid", "6", "500");
+				Ui.Click(wizard.OkButton);
+				Assert.False(wizard.Visible);
+				Assert.Equal(DialogResult.OK, wizard.DialogResult);
 			}
 		}
 	}

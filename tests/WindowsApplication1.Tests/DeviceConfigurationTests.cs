@@ -56,6 +56,12 @@ namespace WindowsApplication1.Tests
 
 				tab.EnableMDU.Checked = false;
 				Assert.Equal("Current mode: standalone", mode.Text);
+
+				tab.txtSNID.Text = "";
+				tab.EnableMDU.Checked = true;
+				Assert.Equal("Current mode: MDU slave, SNID 0", mode.Text);
+				tab.MDUmaster.Checked = true;
+				Assert.Equal("Current mode: MDU master, SNID 0", mode.Text);
 			}
 		}
 

@@ -109,13 +109,19 @@ namespace WindowsApplication1.Tests
 		}
 
 		[Fact]
-		public void TtlEnterGivesDefaultAndLeavingNotifiesHost()
+		public void TtlEnterKeepsValueInRangeElseDefaultAndLeavingNotifiesHost()
 		{
 			using (MainForm form = new MainForm())
 			{
 				QosConfigurationControl qos = form.mQosConfigurationControl;
 				Ui.Raise(qos.TTLCA0, "OnKeyPress", new KeyPressEventArgs('\r'));
 				Assert.Equal("2000", qos.TTLCA0.Text);
+				qos.TTLCA0.Text = "500";
+				Ui.Raise(qos.TTLCA0, "OnKeyPress", new KeyPressEventArgs('\r'));
+				Assert.Equal("500", qos.TTLCA0.Text);
+				qos.MMETTL.Text = "2500";
+				Ui.Raise(qos.MMETTL, "OnKeyPress", new KeyPressEventArgs('\r'));
+				Assert.Equal("300", qos.MMETTL.Text);
 				Ui.Raise(qos.TTLCA0, "OnLostFocus", System.EventArgs.Empty);
 				Assert.Equal("QoS: 1 TTLCA0_LostFocus", form.statusBar.Text);
 				Ui.Raise(qos.grpTxBufferReservationBasedOnPriority, "OnLeave", System.EventArgs.Empty);

@@ -124,6 +124,9 @@ namespace WindowsApplication1.Tests
 				Application.DoEvents();
 				Assert.Equal("Streams: 10 lstSingleClassifierRuleNames_SelectedIndexChanged", form.statusBar.Text);
 				Assert.False(tab.IsMultiSelected);
+				tab.MultiClassifierRuleIndex = 3;
+				tab.MultiClassifierRuleIndex = tab.MultiClassifierRuleIndex;
+				Assert.Equal(3, tab.MultiClassifierRuleIndex);
 			}
 		}
 	}
