@@ -228,8 +228,7 @@ public partial class DeviceConfiguration : System.Windows.Forms.UserControl
 				this.MDUslave.Visible = false;
 				this.grpCommunicationMdm.Enabled = false;
 				this.DisplayMDUStaticSNID( false );
-				// Standalone passes 0 instead of parsing the SNID text, so turning MDU off never
-				// throws on bad SNID text.
+				// Standalone passes 0 instead of parsing the SNID text.
 				this.pMultiChanMasterSlaveConfig.DisplayCurrentConfigMode(HybridTelnolixConfig.CoreClass.eeConfigMode.STANDALONE, 0);
 			}
 		}
