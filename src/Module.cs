@@ -72,21 +72,22 @@ internal class Module
 	}
 
 	/// <summary>
-	/// The destination gets no initialisation before oe runs, so it must be memory that oe may
-	/// overwrite.
+	/// The destination gets no initialisation before CopySTAParams runs, so it must be memory
+	/// that CopySTAParams may overwrite.
 	/// </summary>
 	public static unsafe CCSTAParams* CopyConstructSTAParams(CCSTAParams* e, CCSTAParams* cSTAParams)
 	{
-		oe(e, cSTAParams);
+		CopySTAParams(e, cSTAParams);
 		return e;
 	}
 
 	public static unsafe CCSTAParams* AssignSTAParams(CCSTAParams* e, CCSTAParams* cSTAParams)
 	{
-		// The address check skips oe when the destination and source are the same object.
+		// The address check skips CopySTAParams when the destination and source are the same
+		// object.
 		if ((nint)e != (nint)cSTAParams)
 		{
-			oe(e, cSTAParams);
+			CopySTAParams(e, cSTAParams);
 		}
 		return e;
 	}
@@ -188,7 +189,7 @@ internal class Module
 	{
 		if ((nint)e != (nint)cAVLN)
 		{
-			pe(e, cAVLN);
+			CopyAVLN(e, cAVLN);
 		}
 		return e;
 	}
@@ -229,14 +230,14 @@ internal class Module
 		*(sbyte*)((nint)e + 87041 + 339) = 4;
 		// The copy runs only after every entry, including the one at 87041, has its defaults in
 		// place.
-		pe(e, cAVLN);
+		CopyAVLN(e, cAVLN);
 		return e;
 	}
 
 	/// <summary>
 	/// Copies one 340-byte station entry from src to e.
 	/// </summary>
-	public static unsafe void oe(CCSTAParams* e, CCSTAParams* src)
+	public static unsafe void CopySTAParams(CCSTAParams* e, CCSTAParams* src)
 	{
 		System.Buffer.MemoryCopy(src, e, 340, 340);
 	}
@@ -244,7 +245,7 @@ internal class Module
 	/// <summary>
 	/// Copies one 87421-byte network from src to e.
 	/// </summary>
-	public static unsafe void pe(CCAVLN* e, CCAVLN* src)
+	public static unsafe void CopyAVLN(CCAVLN* e, CCAVLN* src)
 	{
 		System.Buffer.MemoryCopy(src, e, 87421, 87421);
 	}
@@ -253,7 +254,7 @@ internal class Module
 	/// Default-constructs a network in place: each of the 256 indexed entries and the extra
 	/// entry at 87041 gets ConstructSTAParams.
 	/// </summary>
-	public static unsafe void ov(CCAVLN* e)
+	public static unsafe void ConstructAVLN(CCAVLN* e)
 	{
 		for (int i = 0; i < 256; i++)
 		{
@@ -286,18 +287,18 @@ internal class Module
 
 	public static unsafe CCPLNet* CopyConstructPLNet(CCPLNet* e, CCPLNet* cPLNET)
 	{
-		// The object holds nine networks. Each is passed to ov before the copy.
+		// The object holds nine networks. Each is passed to ConstructAVLN before the copy.
 		uint num = 9u;
 		CCPLNet* ptr = (CCPLNet*)((nint)e + 25);
 		do
 		{
-			ov((CCAVLN*)ptr);
+			ConstructAVLN((CCAVLN*)ptr);
 			ptr = (CCPLNet*)((nint)ptr + 87421);
 			num--;
 		}
 		while (num > 0);
 		// The header byte and all nine networks are copied only after every slot has been through
-		// ov.
+		// ConstructAVLN.
 		CopyPLNet(e, cPLNET);
 		return e;
 	}
@@ -316,7 +317,7 @@ internal class Module
 			// When the source and destination are the same object, each slot is left untouched.
 			if ((nint)ptr != (nint)ptr3)
 			{
-				pe((CCAVLN*)ptr, (CCAVLN*)ptr3);
+				CopyAVLN((CCAVLN*)ptr, (CCAVLN*)ptr3);
 			}
 			ptr = (CCPLNet*)((nint)ptr + 87421);
 			num--;
