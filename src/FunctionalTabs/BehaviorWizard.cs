@@ -140,8 +140,7 @@ namespace FunctionalTabs
 		int btStepCnt ;
 		uint no_of_steps;
 
-		decimal o = StepsNumUD2.Value ;
-		no_of_steps = (uint)o ;
+		no_of_steps = (uint)StepsNumUD2.Value ;
 
                 // The chosen step count is also written into MainForm.min_len.
                 MainForm.min_len = (int)no_of_steps;
@@ -298,7 +297,7 @@ namespace FunctionalTabs
 			{
 	                // Static configuration
 
-			gpiomask = (UInt32)mBehBlk.mGPIOMaskBits[0];
+			gpiomask = mBehBlk.mGPIOMaskBits[0];
 			//
 			if(gpiomask != 0)
 				{
@@ -335,7 +334,7 @@ namespace FunctionalTabs
 			//
 			for(i = 0 ; i < mBehBlk.mNoOfSteps ; i++ )
 				{
-				gpiomask = (UInt32)mBehBlk.mGPIOMaskBits[i];
+				gpiomask = mBehBlk.mGPIOMaskBits[i];
                                 if(gpiomask != 0)
 					{
 					gpio_index = -1;

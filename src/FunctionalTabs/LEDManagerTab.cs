@@ -3501,13 +3501,13 @@ namespace FunctionalTabs
 		/// </summary>
 		private void trkLEDThreshold1_ValueChanged(object pSender, System.EventArgs pEventArgs)
 		{
-            int radLEDThreshold1Value = (int)trkLEDThreshold1.Value;
+            int radLEDThreshold1Value = trkLEDThreshold1.Value;
 
             if (radLEDThreshold1Value > 10)
             {
                 trkLEDThreshold2.Minimum = radLEDThreshold1Value + 1;
                 // Concatenating with "" turns the int into its decimal text.
-                txtLEDThreshold1.Text = "" + (int)trkLEDThreshold1.Value;
+                txtLEDThreshold1.Text = "" + trkLEDThreshold1.Value;
             }
             else
             {
@@ -3528,13 +3528,13 @@ namespace FunctionalTabs
 		private void trkLEDThreshold2_ValueChanged(object pSender, System.EventArgs pEventArgs)
 		{
 
-            int radLEDThreshold2Value = (int)trkLEDThreshold2.Value;
+            int radLEDThreshold2Value = trkLEDThreshold2.Value;
             trkLEDThreshold1.Minimum = 10;
 
             if (radLEDThreshold2Value > 10)
             {
                 trkLEDThreshold1.Maximum = radLEDThreshold2Value - 1;
-                txtLEDThreshold2.Text = "" + (int)trkLEDThreshold2.Value;
+                txtLEDThreshold2.Text = "" + trkLEDThreshold2.Value;
             }
             else
             {
@@ -3548,14 +3548,14 @@ namespace FunctionalTabs
 		private void trkLEDThreshold1_Scroll(object pSender, System.EventArgs pEventArgs)
 		{
 
-            int radLEDThreshold1Value = (int)trkLEDThreshold1.Value;
+            int radLEDThreshold1Value = trkLEDThreshold1.Value;
 
             // This handler uses >= where ValueChanged uses >. At exactly 10 both branches give the
             // upper bar a minimum of 11 and the text 10, so the two handlers agree on every value.
             if (radLEDThreshold1Value >= 10)
             {
                 trkLEDThreshold2.Minimum = radLEDThreshold1Value + 1;
-                txtLEDThreshold1.Text = "" + (int)trkLEDThreshold1.Value;
+                txtLEDThreshold1.Text = "" + trkLEDThreshold1.Value;
             }
             else
             {
@@ -3568,7 +3568,7 @@ namespace FunctionalTabs
 
 		private void trkLEDThreshold2_Scroll(object pSender, System.EventArgs pEventArgs)
 		{
-            int radLEDThreshold2Value = (int)trkLEDThreshold2.Value;
+            int radLEDThreshold2Value = trkLEDThreshold2.Value;
             trkLEDThreshold1.Minimum = 10;
 
             // Same boundary as in ValueChanged. At exactly 10, the lower bar's maximum becomes 9
@@ -3576,7 +3576,7 @@ namespace FunctionalTabs
             if (radLEDThreshold2Value >= 10)
             {
                 trkLEDThreshold1.Maximum = radLEDThreshold2Value - 1;
-                txtLEDThreshold2.Text = "" + (int)trkLEDThreshold2.Value;
+                txtLEDThreshold2.Text = "" + trkLEDThreshold2.Value;
             }
             else
             {
@@ -3984,15 +3984,15 @@ namespace FunctionalTabs
             // outside Minimum..Maximum. Example: with mid 40 and high 90, the lower bar gets
             // 10..89 and the upper bar gets 41..150, and both values then fit.
             trkLEDThreshold1.Minimum = 10;
-            trkLEDThreshold1.Maximum = (int)(iHighTH - 1);
-            trkLEDThreshold2.Minimum = (int)(iMiddleTH + 1);
+            trkLEDThreshold1.Maximum = iHighTH - 1;
+            trkLEDThreshold2.Minimum = iMiddleTH + 1;
             trkLEDThreshold2.Maximum = 150;
-            trkLEDThreshold1.Value = (int)iMiddleTH;
+            trkLEDThreshold1.Value = iMiddleTH;
             // The handlers are called directly so the text boxes refresh even when Value did not
             // change, since ValueChanged fires only on an actual change. Both handlers ignore
             // their arguments, so passing null is accepted.
             trkLEDThreshold1_ValueChanged(null, null);
-            trkLEDThreshold2.Value = (int)iHighTH;
+            trkLEDThreshold2.Value = iHighTH;
             trkLEDThreshold2_ValueChanged(null, null);
         }
 

@@ -192,7 +192,7 @@ namespace FunctionalTabs
 					{
 						// Clones are stored because Clear below removes the originals from the
 						// list. The detached copies are what get restored later.
-						m_ParamList[bi] = (ListViewItem)lstClassifierRule.Items[bi].Clone();;
+						m_ParamList[bi] = (ListViewItem)lstClassifierRule.Items[bi].Clone();
 					}
 					//Clean the list so that the user can not do anything
 					lstClassifierRule.Items.Clear();
@@ -382,14 +382,14 @@ namespace FunctionalTabs
 			nCount = lstSingleClassifierRuleNames.Items.Count;
 			for (nLoopCounter = 0; nLoopCounter < nCount; nLoopCounter++)
 			{
-				ListViewItem pLVItem = (ListViewItem)lstSingleClassifierRuleNames.Items[nLoopCounter];
+				ListViewItem pLVItem = lstSingleClassifierRuleNames.Items[nLoopCounter];
 				pLVItem.BackColor = System.Drawing.Color.FromKnownColor(KnownColor.White);
 			}					
 
 			nCount = lstMultiClassifierRuleNames.Items.Count;
 			for (nLoopCounter = 0; nLoopCounter < nCount; nLoopCounter++)
 			{
-				ListViewItem pLVItem = (ListViewItem)lstMultiClassifierRuleNames.Items[nLoopCounter];
+				ListViewItem pLVItem = lstMultiClassifierRuleNames.Items[nLoopCounter];
 				pLVItem.BackColor = System.Drawing.Color.FromKnownColor(KnownColor.White);
 			}					
 		}

@@ -18,13 +18,11 @@ namespace WindowsApplication1
 			// stored value is not passed on to the caller.
 			get
 			{
-				TelnolixControlPrimatives.MNNMitigationControl.PibData result = default(TelnolixControlPrimatives.MNNMitigationControl.PibData);
 				TelnolixControlPrimatives.MNNMitigationControl.PibData pibData = new TelnolixControlPrimatives.MNNMitigationControl.PibData();
 				pibData.CorrelThreshold = Values.CorrelThreshold;
 				pibData.NNWMitigateOperation = Values.NNWMitigateOperation;
 				pibData.OutputPowerLevel = Values.OutputPowerLevel;
-				result = pibData;
-				return result;
+				return pibData;
 			}
 		}
 
