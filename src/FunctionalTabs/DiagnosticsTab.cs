@@ -52,10 +52,10 @@ namespace FunctionalTabs
 		/// <summary>
 		/// Does nothing when no handler is attached.
 		/// </summary>
-		protected void raise_OnEventNotification( object i1, System.EventArgs i2 ) 
+		protected void raise_OnEventNotification( object pSourceObject, System.EventArgs pEventArgs ) 
 		{
 			if ( mEventNotification != null )
-				mEventNotification( i1, i2 );
+				mEventNotification( pSourceObject, pEventArgs );
 		}
 
 		public System.Windows.Forms.TabControl tabCtrlDiagnostic;

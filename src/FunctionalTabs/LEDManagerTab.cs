@@ -3796,10 +3796,10 @@ namespace FunctionalTabs
 		{
             string strBehavior = listLEDBehavior.Name + "_ItemActivate";
             CustomEventArgs eventActivate = new CustomEventArgs(1, strBehavior);
-            // pr is null until someone subscribes, so raising the event without this check would
-            // throw.
-            if (pr != null)
-      	    pr(pSender, eventActivate);
+            // mEventNotification is null until someone subscribes, so raising the event without
+            // this check would throw.
+            if (mEventNotification != null)
+      	    mEventNotification(pSender, eventActivate);
 		}
 
 		/// <summary>
@@ -3809,8 +3809,8 @@ namespace FunctionalTabs
 		{
             string strEvent = listLEDEventBehavMap.Name + "_ItemActivate";
             CustomEventArgs eventActivate = new CustomEventArgs(2, strEvent);
-            if (pr != null)
-                pr(pSender, eventActivate);
+            if (mEventNotification != null)
+                mEventNotification(pSender, eventActivate);
 		}
 
 		/// <summary>
@@ -4372,19 +4372,19 @@ namespace FunctionalTabs
 		/// </summary>
 		public delegate void EventNotification(object pSourceObject, System.EventArgs pEventArgs);
         /// <summary>
-        /// pr stays null until the first subscriber is added.
+        /// mEventNotification stays null until the first subscriber is added.
         /// </summary>
-        private EventNotification pr = null;
+        private EventNotification mEventNotification = null;
 
         public event EventNotification OnEventNotification
         {
             add
             {
-                pr += new EventNotification(value);
+                mEventNotification += new EventNotification(value);
             }
             remove
             {
-                pr -= new EventNotification(value);
+                mEventNotification -= new EventNotification(value);
             }
         }
 

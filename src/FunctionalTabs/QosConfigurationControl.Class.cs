@@ -255,10 +255,10 @@ namespace FunctionalTabs
 		{
 			if(pEventArgs.KeyChar == '\r')
 			{
-				uint szNewTTLValue;
-				if(!UInt32.TryParse(TTLCA0.Text, out szNewTTLValue) || szNewTTLValue < 10 || szNewTTLValue > 65000)
-					szNewTTLValue = 2000;
-				TTLCA0.Text = szNewTTLValue.ToString();
+				uint iNewTTLValue;
+				if(!UInt32.TryParse(TTLCA0.Text, out iNewTTLValue) || iNewTTLValue < 10 || iNewTTLValue > 65000)
+					iNewTTLValue = 2000;
+				TTLCA0.Text = iNewTTLValue.ToString();
 			}
 		}
 		
@@ -266,10 +266,10 @@ namespace FunctionalTabs
 		{
 			if(pEventArgs.KeyChar == '\r')
 			{
-				uint szNewTTLValue;
-				if(!UInt32.TryParse(TTLCA1.Text, out szNewTTLValue) || szNewTTLValue < 10 || szNewTTLValue > 65000)
-					szNewTTLValue = 2000;
-				TTLCA1.Text = szNewTTLValue.ToString();
+				uint iNewTTLValue;
+				if(!UInt32.TryParse(TTLCA1.Text, out iNewTTLValue) || iNewTTLValue < 10 || iNewTTLValue > 65000)
+					iNewTTLValue = 2000;
+				TTLCA1.Text = iNewTTLValue.ToString();
 			}
 		}
 		
@@ -277,10 +277,10 @@ namespace FunctionalTabs
 		{
 			if(pEventArgs.KeyChar == '\r')
 			{
-				uint szNewTTLValue;
-				if(!UInt32.TryParse(TTLCA2.Text, out szNewTTLValue) || szNewTTLValue < 10 || szNewTTLValue > 65000)
-					szNewTTLValue = 300;
-				TTLCA2.Text = szNewTTLValue.ToString();
+				uint iNewTTLValue;
+				if(!UInt32.TryParse(TTLCA2.Text, out iNewTTLValue) || iNewTTLValue < 10 || iNewTTLValue > 65000)
+					iNewTTLValue = 300;
+				TTLCA2.Text = iNewTTLValue.ToString();
 			}
 		}
 		
@@ -288,10 +288,10 @@ namespace FunctionalTabs
 		{
 			if(pEventArgs.KeyChar == '\r')
 			{
-				uint szNewTTLValue;
-				if(!UInt32.TryParse(TTLCA3.Text, out szNewTTLValue) || szNewTTLValue < 10 || szNewTTLValue > 65000)
-					szNewTTLValue = 300;
-				TTLCA3.Text = szNewTTLValue.ToString();
+				uint iNewTTLValue;
+				if(!UInt32.TryParse(TTLCA3.Text, out iNewTTLValue) || iNewTTLValue < 10 || iNewTTLValue > 65000)
+					iNewTTLValue = 300;
+				TTLCA3.Text = iNewTTLValue.ToString();
 			}
 		}
 		
@@ -299,10 +299,10 @@ namespace FunctionalTabs
 		{
 			if(pEventArgs.KeyChar == '\r')
 			{
-				uint szNewTTLValue;
-				if(!UInt32.TryParse(MMETTL.Text, out szNewTTLValue) || szNewTTLValue < 300 || szNewTTLValue > 2000)
-					szNewTTLValue = 300;
-				MMETTL.Text = szNewTTLValue.ToString();
+				uint iNewTTLValue;
+				if(!UInt32.TryParse(MMETTL.Text, out iNewTTLValue) || iNewTTLValue < 300 || iNewTTLValue > 2000)
+					iNewTTLValue = 300;
+				MMETTL.Text = iNewTTLValue.ToString();
 			}
 		}
 
