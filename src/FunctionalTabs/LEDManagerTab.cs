@@ -4614,7 +4614,7 @@ namespace FunctionalTabs
                     // array, so element writes stick. When read through a copy, such as a struct
                     // returned from a property or held in a readonly field, each read allocates a
                     // fresh array on that copy and the writes are lost.
-                    if (mPinToGpioMap == null) mPinToGpioMap = new byte[3];
+                    if (mPinToGpioMap == null) mPinToGpioMap = new byte[(int)EnumerationValues.eMaxPins];
                     return mPinToGpioMap;
                 }
             }
