@@ -254,56 +254,43 @@ namespace FunctionalTabs
 		private void TTLCA0_KeyPress(object pSender, System.Windows.Forms.KeyPressEventArgs pEventArgs)
 		{
 			if(pEventArgs.KeyChar == '\r')
-			{
-				uint iNewTTLValue;
-				if(!UInt32.TryParse(TTLCA0.Text, out iNewTTLValue) || iNewTTLValue < 10 || iNewTTLValue > 65000)
-					iNewTTLValue = 2000;
-				TTLCA0.Text = iNewTTLValue.ToString();
-			}
+				KeepTTLValueInRange(TTLCA0, 10, 65000, 2000);
 		}
 		
 		private void TTLCA1_KeyPress(object pSender, System.Windows.Forms.KeyPressEventArgs pEventArgs)
 		{
 			if(pEventArgs.KeyChar == '\r')
-			{
-				uint iNewTTLValue;
-				if(!UInt32.TryParse(TTLCA1.Text, out iNewTTLValue) || iNewTTLValue < 10 || iNewTTLValue > 65000)
-					iNewTTLValue = 2000;
-				TTLCA1.Text = iNewTTLValue.ToString();
-			}
+				KeepTTLValueInRange(TTLCA1, 10, 65000, 2000);
 		}
 		
 		private void TTLCA2_KeyPress(object pSender, System.Windows.Forms.KeyPressEventArgs pEventArgs)
 		{
 			if(pEventArgs.KeyChar == '\r')
-			{
-				uint iNewTTLValue;
-				if(!UInt32.TryParse(TTLCA2.Text, out iNewTTLValue) || iNewTTLValue < 10 || iNewTTLValue > 65000)
-					iNewTTLValue = 300;
-				TTLCA2.Text = iNewTTLValue.ToString();
-			}
+				KeepTTLValueInRange(TTLCA2, 10, 65000, 300);
 		}
 		
 		private void TTLCA3_KeyPress(object pSender, System.Windows.Forms.KeyPressEventArgs pEventArgs)
 		{
 			if(pEventArgs.KeyChar == '\r')
-			{
-				uint iNewTTLValue;
-				if(!UInt32.TryParse(TTLCA3.Text, out iNewTTLValue) || iNewTTLValue < 10 || iNewTTLValue > 65000)
-					iNewTTLValue = 300;
-				TTLCA3.Text = iNewTTLValue.ToString();
-			}
+				KeepTTLValueInRange(TTLCA3, 10, 65000, 300);
 		}
 		
 		private void MMETTL_KeyPress(object pSender, System.Windows.Forms.KeyPressEventArgs pEventArgs)
 		{
 			if(pEventArgs.KeyChar == '\r')
-			{
-				uint iNewTTLValue;
-				if(!UInt32.TryParse(MMETTL.Text, out iNewTTLValue) || iNewTTLValue < 300 || iNewTTLValue > 2000)
-					iNewTTLValue = 300;
-				MMETTL.Text = iNewTTLValue.ToString();
-			}
+				KeepTTLValueInRange(MMETTL, 300, 2000, 300);
+		}
+
+		/// <summary>
+		/// Keeps the box's value when it is a number from aMin to aMax, and otherwise puts in
+		/// aDefault.
+		/// </summary>
+		private static void KeepTTLValueInRange(TextBox aTTLBox, uint aMin, uint aMax, uint aDefault)
+		{
+			uint iNewTTLValue;
+			if(!UInt32.TryParse(aTTLBox.Text, out iNewTTLValue) || iNewTTLValue < aMin || iNewTTLValue > aMax)
+				iNewTTLValue = aDefault;
+			aTTLBox.Text = iNewTTLValue.ToString();
 		}
 
 		private void lstDSCP_SubItemClicked(object pSourceObject, ListViewEx.SubItemEventArgs pEventArg)
