@@ -139,13 +139,16 @@ namespace WindowsApplication1
 		/// </summary>
 		private void OpenPibMigrator()
 		{
-			OpenFileDialog openDialog = new OpenFileDialog();
-			openDialog.Filter = "PIB files (*.pib)|*.pib|All files (*.*)|*.*";
-			if (openDialog.ShowDialog(this) != DialogResult.OK)
+			string source;
+			using (OpenFileDialog openDialog = new OpenFileDialog())
 			{
-				return;
+				openDialog.Filter = "PIB files (*.pib)|*.pib|All files (*.*)|*.*";
+				if (openDialog.ShowDialog(this) != DialogResult.OK)
+				{
+					return;
+				}
+				source = openDialog.FileName;
 			}
-			string source = openDialog.FileName;
 			using (PibMigratorDialog migrator = new PibMigratorDialog())
 			{
 				migrator.Parent = this;

@@ -26,11 +26,14 @@ namespace FunctionalTabs
 		/// </summary>
 		private void BrowseFor(FileDialog dialog, TextBox target)
 		{
-			dialog.Filter = "NVM images (*.nvm)|*.nvm|All files (*.*)|*.*";
-			dialog.FileName = target.Text;
-			if (dialog.ShowDialog(this) == DialogResult.OK)
+			using (dialog)
 			{
-				target.Text = dialog.FileName;
+				dialog.Filter = "NVM images (*.nvm)|*.nvm|All files (*.*)|*.*";
+				dialog.FileName = target.Text;
+				if (dialog.ShowDialog(this) == DialogResult.OK)
+				{
+					target.Text = dialog.FileName;
+				}
 			}
 		}
 

@@ -24,11 +24,13 @@ namespace FunctionalTabs
 
 		private void SnifferSaveButton_Click(object pSourceObject, EventArgs pEventArgs)
 		{
-			SaveFileDialog dialog = new SaveFileDialog();
-			dialog.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
-			if (dialog.ShowDialog() == DialogResult.OK)
+			using (SaveFileDialog dialog = new SaveFileDialog())
 			{
-				SaveSnifferData(dialog.FileName);
+				dialog.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
+				if (dialog.ShowDialog() == DialogResult.OK)
+				{
+					SaveSnifferData(dialog.FileName);
+				}
 			}
 		}
 
